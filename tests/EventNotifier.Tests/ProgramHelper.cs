@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using EventNotifier.Forms;
+using EventNotifier.GlobalClasses;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace EventNotifier.Tests
+{
+    /// <summary>
+    /// Starts the program the way Program.Main does, in a working folder of its own that holds a
+    /// copy of the shipped EventNotifier.conf, and answers the modal windows that it opens.
+    /// </summary>
+    static class ProgramHelper
+    {
+        public static string WorkFolder;
+
+        /// <summary>
+        /// A fresh working folder with the shipped config, changed by the given (name, attribute,
+        /// value) triples; attribute null sets the setting's text.
+        /// </summary>
+        public static void NewWorkFolder(params string[][] settings)
+        {
+            WorkFolder = Path.Combine(Path.GetTempPath(), "EventNotifierTest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(WorkFolder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EventNotifier.conf"), ConfigPath);
+            Environment.CurrentDirectory = WorkFolder;
+            foreach (string[] s in settings)
+                SetSetting(s[0], s[1], s[2]);
+        }
+
+        /// <summary>The key that CheckApplicationRequiredRegistryKeys stamps, named by the program's version.</summary>
+        public static string ProductKey
+        {
+            get { return "SOFTWARE\\EventNotifier\\" + typeof(frmMainForm).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion; }
+        }
+
+        public static string ConfigPath { get { return Path.Combine(WorkFolder, "EventNotifier.conf"); } }
+
+        public static XmlElement Setting(XmlDocument doc, string name)
+        {
+            return doc.SelectSingleNode("//setting[@name='" + name + "']") as XmlElement;
+        }
+
+        public static void SetSetting(string name, string attribute, string value)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load(ConfigPath);
+            if (attribute == null)
+                Setting(doc, name).FirstChild.Value = value;
+            else
+                Setting(doc, name).SetAttribute(attribute, value);
+            doc.Save(ConfigPath);
+        }
+
+        /// <summary>Reads a setting back from the file on disk.</summary>
+        public static string ReadSetting(string name, string attribute = null)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load(ConfigPath);
+            return attribute == null ? Setting(doc, name).InnerText : Setting(doc, name).GetAttribute(attribute);
+        }
+
+        /// <summary>What Program.Main does before Application.Run, then the window shown.</summary>
+        public static frmMainForm StartProgram()
+        {
+            ENApplicationStartup.InitializeGlobaData();
+            ENApplicationStartup.CheckApplicationRequiredRegistryKeys();
+            frmMainForm frmMain = new frmMainForm();
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        /// <summary>
+        /// Runs the action; each modal window it opens is handed to onModal, which must close it.
+        /// Message boxes are closed here after onModal saw them. Returns the windows seen.
+        /// </summary>
+        public static List<Form> WhileModal(Action action, Action<Form> onModal = null)
+        {
+            List<Form> seen = new List<Form>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
+                {
+                    seen.Add(f);
+                    if (onModal != null)
+                        onModal(f);
+                    if (IsMessageBox(f))
+                        f.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return seen;
+        }
+
+        public static bool IsMessageBox(Form f)
+        {
+            return f.GetType().Name == "MessageBoxForm";
+        }
+
+        /// <summary>The text of a message box, which Mono's MessageBoxForm keeps in a field.</summary>
+        public static string MessageText(Form box)
+        {
+            return (string) box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T) parent.Controls.Find(name, true).Single();
+        }
+    }
+}
