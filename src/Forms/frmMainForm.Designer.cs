@@ -37,6 +37,9 @@ namespace EventNotifier.Forms {
 			this.checkBoxDontUseBaloonToolTips = new System.Windows.Forms.CheckBox();
 			this.buttonSave = new System.Windows.Forms.Button();
 			this.buttonOptions = new System.Windows.Forms.Button();
+			this.buttonStartStopTimer = new System.Windows.Forms.Button();
+			this.timerNotification = new System.Windows.Forms.Timer(this.components);
+			this.notifyIconTray = new System.Windows.Forms.NotifyIcon(this.components);
 			this.SuspendLayout();
 			// 
 			// labelNotificationMessage
@@ -133,7 +136,7 @@ namespace EventNotifier.Forms {
 			// buttonSave
 			// 
 			this.buttonSave.Anchor = ((System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.buttonSave.Location = new System.Drawing.Point(216, 165);
+			this.buttonSave.Location = new System.Drawing.Point(135, 165);
 			this.buttonSave.Name = "buttonSave";
 			this.buttonSave.Size = new System.Drawing.Size(75, 23);
 			this.buttonSave.TabIndex = 9;
@@ -144,13 +147,35 @@ namespace EventNotifier.Forms {
 			// buttonOptions
 			// 
 			this.buttonOptions.Anchor = ((System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.buttonOptions.Location = new System.Drawing.Point(297, 165);
+			this.buttonOptions.Location = new System.Drawing.Point(216, 165);
 			this.buttonOptions.Name = "buttonOptions";
 			this.buttonOptions.Size = new System.Drawing.Size(75, 23);
 			this.buttonOptions.TabIndex = 10;
 			this.buttonOptions.Text = "&Options...";
 			this.buttonOptions.UseVisualStyleBackColor = true;
 			this.buttonOptions.Click += new System.EventHandler(this.buttonOptions_Click);
+			// 
+			// buttonStartStopTimer
+			// 
+			this.buttonStartStopTimer.Anchor = ((System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.buttonStartStopTimer.Location = new System.Drawing.Point(297, 165);
+			this.buttonStartStopTimer.Name = "buttonStartStopTimer";
+			this.buttonStartStopTimer.Size = new System.Drawing.Size(75, 23);
+			this.buttonStartStopTimer.TabIndex = 11;
+			this.buttonStartStopTimer.Text = "S&tart";
+			this.buttonStartStopTimer.UseVisualStyleBackColor = true;
+			this.buttonStartStopTimer.Click += new System.EventHandler(this.buttonStartStopTimer_Click);
+			// 
+			// timerNotification
+			// 
+			this.timerNotification.Interval = 1000;
+			this.timerNotification.Tick += new System.EventHandler(this.timerNotification_Tick);
+			// 
+			// notifyIconTray
+			// 
+			this.notifyIconTray.Icon = ((System.Drawing.Icon) (resources.GetObject("notifyIconTray.Icon")));
+			this.notifyIconTray.Text = "EventNotifier";
+			this.notifyIconTray.DoubleClick += new System.EventHandler(this.notifyIconTray_DoubleClick);
 			// 
 			// frmMainForm
 			// 
@@ -168,6 +193,7 @@ namespace EventNotifier.Forms {
 			this.Controls.Add(this.checkBoxDontUseBaloonToolTips);
 			this.Controls.Add(this.buttonSave);
 			this.Controls.Add(this.buttonOptions);
+			this.Controls.Add(this.buttonStartStopTimer);
 			this.Icon = ((System.Drawing.Icon) (resources.GetObject("$this.Icon")));
 			this.MinimumSize = new System.Drawing.Size(400, 238);
 			this.Name = "frmMainForm";
@@ -192,5 +218,8 @@ namespace EventNotifier.Forms {
 		internal System.Windows.Forms.CheckBox checkBoxDontUseBaloonToolTips;
 		internal System.Windows.Forms.Button buttonSave;
 		internal System.Windows.Forms.Button buttonOptions;
+		internal System.Windows.Forms.Button buttonStartStopTimer;
+		internal System.Windows.Forms.Timer timerNotification;
+		internal System.Windows.Forms.NotifyIcon notifyIconTray;
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -58,8 +59,7 @@ namespace EventNotifier.Tests
             Assert.Equal("True", ProgramHelper.ReadSetting("ENUseBaloonTips", "value"));
 
             // The emptied description must load again: no error box may come up.
-            frmMainForm frmRestarted = null;
-            Assert.Empty(ProgramHelper.WhileModal(() => frmRestarted = ProgramHelper.StartProgram()));
+            frmMainForm frmRestarted = ProgramHelper.StartProgram();
             using (frmRestarted)
             {
                 Assert.Equal("Call Anna", frmRestarted.textBoxNotificationMessage.Text);
@@ -114,14 +114,11 @@ namespace EventNotifier.Tests
             ProgramHelper.NewWorkFolder();
             ProgramHelper.SetSetting("ENNotificationSoundFile", null, Path.Combine(ProgramHelper.WorkFolder, sFile));
             string sStandard = Environment.GetEnvironmentVariable("WINDIR") + "\\Media\\chimes.wav";
-            frmMainForm frmMain = null;
-            string sMessage = null;
-
-            var seen = ProgramHelper.WhileModal(() => frmMain = ProgramHelper.StartProgram(), d => sMessage = ProgramHelper.MessageText(d));
+            List<string> messages;
+            frmMainForm frmMain = ProgramHelper.StartProgram(out messages);
             using (frmMain)
             {
-                Assert.Single(seen);
-                Assert.Contains(sComplaint, sMessage);
+                Assert.Contains(sComplaint, Assert.Single(messages));
                 Assert.Equal(sStandard, ENGlobalData.ENConfigNodes.xmln_NotificationSoundFile.InnerText);
                 Assert.Equal(sStandard, frmMain.spSound.SoundLocation);
             }

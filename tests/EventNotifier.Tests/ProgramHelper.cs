@@ -35,11 +35,13 @@ namespace EventNotifier.Tests
                 SetSetting(s[0], s[1], s[2]);
         }
 
-        /// <summary>The key that CheckApplicationRequiredRegistryKeys stamps, named by the program's version.</summary>
-        public static string ProductKey
+        /// <summary>The program's version, which names the key that CheckApplicationRequiredRegistryKeys stamps.</summary>
+        public static string ProductVersion
         {
-            get { return "SOFTWARE\\EventNotifier\\" + typeof(frmMainForm).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion; }
+            get { return typeof(frmMainForm).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion; }
         }
+
+        public static string ProductKey { get { return "SOFTWARE\\EventNotifier\\" + ProductVersion; } }
 
         public static string ConfigPath { get { return Path.Combine(WorkFolder, "EventNotifier.conf"); } }
 
@@ -67,15 +69,44 @@ namespace EventNotifier.Tests
             return attribute == null ? Setting(doc, name).InnerText : Setting(doc, name).GetAttribute(attribute);
         }
 
-        /// <summary>What Program.Main does before Application.Run, then the window shown.</summary>
+        /// <summary>
+        /// What Program.Main does before Application.Run, then the window shown. No message box
+        /// may come up.
+        /// </summary>
         public static frmMainForm StartProgram()
         {
-            ENApplicationStartup.InitializeGlobaData();
-            ENApplicationStartup.CheckApplicationRequiredRegistryKeys();
-            frmMainForm frmMain = new frmMainForm();
-            frmMain.Show();
-            Application.DoEvents();
+            List<string> messages;
+            frmMainForm frmMain = StartProgram(out messages);
+            Assert.Empty(messages);
             return frmMain;
+        }
+
+        public static frmMainForm StartProgram(out List<string> messages)
+        {
+            List<string> texts = new List<string>();
+            frmMainForm frmMain = null;
+            WhileModal(() =>
+            {
+                ENApplicationStartup.InitializeGlobaData();
+                ENApplicationStartup.CheckApplicationRequiredRegistryKeys();
+                frmMain = new frmMainForm();
+                frmMain.Show();
+                Application.DoEvents();
+            }, d => texts.Add(MessageText(d)));
+            messages = texts;
+            return frmMain;
+        }
+
+        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
+        public static bool PumpUntil(Func<bool> condition, int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return condition();
         }
 
         /// <summary>
