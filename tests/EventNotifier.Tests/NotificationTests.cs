@@ -92,6 +92,8 @@ namespace EventNotifier.Tests
                 new[] { "ENStartWithWindows", "HowToStart", sHow }, new[] { "ENStartWithWindows", "StartWithTimer", sTimer });
             using (frmMainForm frmMain = ProgramHelper.StartProgram())
             {
+                // The window manager iconifies the window after the program asked it to.
+                ProgramHelper.PumpUntil(() => frmMain.WindowState == state, 3000);
                 Assert.Equal(state, frmMain.WindowState);
                 Assert.Equal(bVisible, frmMain.Visible);
                 Assert.Equal(!bVisible, frmMain.notifyIconTray.Visible);
