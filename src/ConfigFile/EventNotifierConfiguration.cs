@@ -147,9 +147,9 @@ namespace EventNotifier.ConfigFile
                                 else
                                 {
                                     // The extension is compared in upper case, so .wav, .Wav and
-                                    // .WAV all pass. The path is not trimmed here, unlike the
-                                    // File.Exists check above.
-                                    if (!Path.GetExtension(EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_NotificationSoundFile.InnerText.ToUpper()).Equals(".WAV"))
+                                    // .WAV all pass. The path is trimmed, as for the File.Exists
+                                    // check above.
+                                    if (!Path.GetExtension(EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_NotificationSoundFile.InnerText.Trim().ToUpper()).Equals(".WAV"))
                                     {
                                         System.Windows.Forms.MessageBox.Show("The file \"" + EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_NotificationSoundFile.InnerText.Trim() + "\" is not a WAV file!\nSet to default File \"" + windowsPath + "\".",
                                             frmMForm.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);

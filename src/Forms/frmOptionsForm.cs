@@ -156,8 +156,17 @@ namespace EventNotifier.Forms {
 		} //buttonPlaySoundFile_Click
 
 
+		/// <summary>
+		/// Every way that sets the sound text stores it in the configuration node and on the main
+		/// window's sound. The caller saves.
+		/// </summary>
 		private void textBoxSoundToPlay_TextChanged (object sender, EventArgs e) {
-
+			try {
+				ENGlobalData.ENConfigNodes.xmln_NotificationSoundFile.InnerText = textBoxSoundToPlay.Text;
+				((frmMainForm) this.Owner).spSound.SoundLocation = textBoxSoundToPlay.Text.Trim();
+			} catch (Exception exc) {
+				MessageBox.Show("Error while trying to set Sound File! Error:\n" + exc.Message, Application.ProductName + " " + Application.ProductVersion, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		} //textBoxSoundToPlay_TextChanged
 
 		private void buttonSetStandardSoundFile_Click (object sender, EventArgs e) {

@@ -141,6 +141,36 @@ namespace EventNotifier.Tests
             return seen;
         }
 
+        /// <summary>
+        /// Opens the Options dialog owned by the main window, runs the action on it and closes it
+        /// with OK. A file dialog that the action opens is answered with sFileToChoose, typed as
+        /// its file name and opened. Returns the texts of the message boxes that came up.
+        /// </summary>
+        public static List<string> UseOptions(frmMainForm frmMain, Action<frmOptionsForm> action, string sFileToChoose = null)
+        {
+            List<string> messages = new List<string>();
+            WhileModal(() =>
+            {
+                using (frmOptionsForm frmOptions = new frmOptionsForm(frmMain))
+                {
+                    frmOptions.Show(frmMain);
+                    Application.DoEvents();
+                    action(frmOptions);
+                    Find<Button>(frmOptions, "buttonOK").PerformClick();
+                }
+            }, d =>
+            {
+                if (IsMessageBox(d))
+                {
+                    messages.Add(MessageText(d));
+                    return;
+                }
+                d.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = sFileToChoose;
+                d.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            });
+            return messages;
+        }
+
         public static bool IsMessageBox(Form f)
         {
             return f.GetType().Name == "MessageBoxForm";
