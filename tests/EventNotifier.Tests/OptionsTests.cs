@@ -6,6 +6,7 @@ using EventNotifier.Forms;
 using EventNotifier.GlobalClasses;
 using Microsoft.Win32;
 using Xunit;
+using static EventNotifier.Tests.ProgramHelper;
 
 namespace EventNotifier.Tests
 {
@@ -16,11 +17,6 @@ namespace EventNotifier.Tests
     public class OptionsTests
     {
         const string sRunKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
-
-        static T Find<T>(Control parent, string name) where T : Control
-        {
-            return ProgramHelper.Find<T>(parent, name);
-        }
 
         /// <summary>Restarts the program and opens the dialog again; the reader sees its controls.</summary>
         static void Reopen(Action<frmOptionsForm> read)
