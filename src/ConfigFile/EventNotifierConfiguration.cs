@@ -71,12 +71,13 @@ namespace EventNotifier.ConfigFile
                     {
                         case "ENEventMessage":
                             // Text-valued settings keep the first child, usually the text node. An
-                            // empty element has no child, so reading InnerText throws.
-                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventMessage = xmlnL_ENAppSettings.Item(i).FirstChild;
+                            // element saved with empty text has no child, so an empty text node is
+                            // added to it and kept.
+                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventMessage = xmlnL_ENAppSettings.Item(i).FirstChild ?? xmlnL_ENAppSettings.Item(i).AppendChild(EventNotifier.GlobalClasses.ENGlobalData.ENConfigFile.CreateTextNode(""));
                             frmMForm.textBoxNotificationMessage.Text                                 = EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventMessage.InnerText.Trim();
                             break;
                         case "ENEventDescription":
-                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventDescription = xmlnL_ENAppSettings.Item(i).FirstChild;
+                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventDescription = xmlnL_ENAppSettings.Item(i).FirstChild ?? xmlnL_ENAppSettings.Item(i).AppendChild(EventNotifier.GlobalClasses.ENGlobalData.ENConfigFile.CreateTextNode(""));
                             frmMForm.textBoxNotificationDescription.Text                                 = EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventDescription.InnerText.Trim();
                             break;
                         case "ENEventDate":
@@ -92,10 +93,10 @@ namespace EventNotifier.ConfigFile
                             frmMForm.dateTimePickerNotificationTime.Value                    = DateTime.ParseExact(EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventTime.InnerText.Trim(), "HH:mm:ss", null);
                             break;
                         case "ENExecutablePath":
-                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_ExecutablePath = xmlnL_ENAppSettings.Item(i).FirstChild;
+                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_ExecutablePath = xmlnL_ENAppSettings.Item(i).FirstChild ?? xmlnL_ENAppSettings.Item(i).AppendChild(EventNotifier.GlobalClasses.ENGlobalData.ENConfigFile.CreateTextNode(""));
                             break;
                         case "ENExecutableParams":
-                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_ExecutableParams = xmlnL_ENAppSettings.Item(i).FirstChild;
+                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_ExecutableParams = xmlnL_ENAppSettings.Item(i).FirstChild ?? xmlnL_ENAppSettings.Item(i).AppendChild(EventNotifier.GlobalClasses.ENGlobalData.ENConfigFile.CreateTextNode(""));
                             break;
                         case "ENUseBaloonTips":
                             // Flag settings keep the "value" attribute itself, so saving updates
@@ -129,7 +130,7 @@ namespace EventNotifier.ConfigFile
                             EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_UpdateVersionFileLocation = xmlnL_ENAppSettings.Item(i).FirstChild;
                             break;
                         case "ENNotificationSoundFile":
-                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_NotificationSoundFile = xmlnL_ENAppSettings.Item(i).FirstChild;
+                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_NotificationSoundFile = xmlnL_ENAppSettings.Item(i).FirstChild ?? xmlnL_ENAppSettings.Item(i).AppendChild(EventNotifier.GlobalClasses.ENGlobalData.ENConfigFile.CreateTextNode(""));
                             // An empty or whitespace-only path is left untouched and no default is
                             // applied. Only a non-empty path is checked.
                             if (!xmlnL_ENAppSettings.Item(i).FirstChild.InnerText.Trim().Equals(""))

@@ -18,6 +18,8 @@ namespace EventNotifier.Tests
         {
             ProgramHelper.NewWorkFolder(new[] { "ENEventMessage", null, "Dentist" }, new[] { "ENEventDate", null, "05.03.2027" },
                 new[] { "ENEventTime", null, "14:30:00" }, new[] { "ENUseBaloonTips", "value", "True" });
+            // A whitespace-only sound path is skipped, not an error.
+            ProgramHelper.SetSettingText("ENNotificationSoundFile", " ");
             string sKey = ProgramHelper.ProductKey;
             using (RegistryKey rk = Registry.LocalMachine.CreateSubKey(sKey))
             {
@@ -44,6 +46,7 @@ namespace EventNotifier.Tests
         public void SaveWritesTheEditedEventAndARestartShowsIt()
         {
             ProgramHelper.NewWorkFolder();
+            ProgramHelper.SetSettingText("ENEventDescription", "The year 2027 begins.");
             using (frmMainForm frmMain = ProgramHelper.StartProgram())
             {
                 frmMain.textBoxNotificationMessage.Text = "Call Anna";
@@ -58,7 +61,7 @@ namespace EventNotifier.Tests
             Assert.Equal("08:15:30", ProgramHelper.ReadSetting("ENEventTime"));
             Assert.Equal("True", ProgramHelper.ReadSetting("ENUseBaloonTips", "value"));
 
-            // The emptied description must load again: no error box may come up.
+            // The emptied plain-text description must load again: no error box may come up.
             frmMainForm frmRestarted = ProgramHelper.StartProgram();
             using (frmRestarted)
             {

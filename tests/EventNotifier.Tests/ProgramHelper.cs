@@ -61,6 +61,15 @@ namespace EventNotifier.Tests
             doc.Save(ConfigPath);
         }
 
+        /// <summary>Gives the setting plain text in place of its CDATA, as a hand-written config has it.</summary>
+        public static void SetSettingText(string name, string value)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load(ConfigPath);
+            Setting(doc, name).InnerText = value;
+            doc.Save(ConfigPath);
+        }
+
         /// <summary>Reads a setting back from the file on disk.</summary>
         public static string ReadSetting(string name, string attribute = null)
         {
