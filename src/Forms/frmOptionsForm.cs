@@ -247,8 +247,8 @@ namespace EventNotifier.Forms {
 				EventNotifierConfiguration.SaveConfiguration(Environment.CurrentDirectory + "\\EventNotifier.conf", ((frmMainForm) this.Owner));
 			} catch (Exception exc) {
 				MessageBox.Show("Error while trying to set Executable Settings! Error:\n" + exc.Message, Application.ProductName + " " + Application.ProductVersion, MessageBoxButtons.OK, MessageBoxIcon.Error);
-				textBoxExecutablePath.Text = "";
-				ENGlobalData.ENConfigNodes.xmln_ExecutablePath.InnerText = "";
+				textBoxExecutableParameters.Text = "";
+				ENGlobalData.ENConfigNodes.xmln_ExecutableParams.InnerText = "";
 			}
 		} //textBoxExecutableParameters_TextChanged
 
@@ -323,25 +323,42 @@ namespace EventNotifier.Forms {
 		/// machine hive or the user hive. The other hive's entry is removed before the chosen one
 		/// is written, so switching scope moves the entry instead of copying it. DeleteValue with
 		/// false does not throw when the value is absent. Writing under LocalMachine needs
-		/// administrative rights. OpenSubKey returns null when the key cannot be opened. Any
-		/// exception goes to the calling handler's catch.
+		/// administrative rights, so the machine key is opened for writing only to write the entry
+		/// or to remove one that is there. OpenSubKey returns null when the key cannot be opened.
+		/// Any exception goes to the calling handler's catch.
 		/// </summary>
 		private void SetWindowsStartupRegistryValues () {
 			if (checkBoxStartWithWindows.Checked) {
 				if (radioButtonStartForAllUsers.Checked) {
 					// The value name contains the version, so an entry written by one version is
 					// not matched here by another version.
-					Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true).DeleteValue(this.ProductName + " " + this.ProductVersion, false);
-					Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true).SetValue(this.ProductName + " " + this.ProductVersion, Process.GetCurrentProcess().MainModule.FileName, RegistryValueKind.String);
+					using (RegistryKey rkUserRun = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true)) {
+						rkUserRun.DeleteValue(this.ProductName + " " + this.ProductVersion, false);
+					}
+					using (RegistryKey rkMachineRun = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true)) {
+						rkMachineRun.SetValue(this.ProductName + " " + this.ProductVersion, Process.GetCurrentProcess().MainModule.FileName, RegistryValueKind.String);
+					}
 				}
 
 				if (radioButtonStartOnlyForCurrentUser.Checked) {
-					Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true).DeleteValue(this.ProductName + " " + this.ProductVersion, false);
-					Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true).SetValue(this.ProductName + " " + this.ProductVersion, Process.GetCurrentProcess().MainModule.FileName, RegistryValueKind.String);
+					if (Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Run", this.ProductName + " " + this.ProductVersion, null) != null) {
+						using (RegistryKey rkMachineRun = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true)) {
+							rkMachineRun.DeleteValue(this.ProductName + " " + this.ProductVersion, false);
+						}
+					}
+					using (RegistryKey rkUserRun = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true)) {
+						rkUserRun.SetValue(this.ProductName + " " + this.ProductVersion, Process.GetCurrentProcess().MainModule.FileName, RegistryValueKind.String);
+					}
 				}
 			} else {
-				Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true).DeleteValue(this.ProductName + " " + this.ProductVersion, false);
-				Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true).DeleteValue(this.ProductName + " " + this.ProductVersion, false);
+				if (Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Run", this.ProductName + " " + this.ProductVersion, null) != null) {
+					using (RegistryKey rkMachineRun = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true)) {
+						rkMachineRun.DeleteValue(this.ProductName + " " + this.ProductVersion, false);
+					}
+				}
+				using (RegistryKey rkUserRun = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true)) {
+					rkUserRun.DeleteValue(this.ProductName + " " + this.ProductVersion, false);
+				}
 			}
 		} //SetWindowsStartupRegistryValues
 
