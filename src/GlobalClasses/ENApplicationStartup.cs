@@ -23,15 +23,21 @@ namespace EventNotifier.GlobalClasses
         {
             try
             {
-                if (Registry.LocalMachine.OpenSubKey("SOFTWARE\\EventNotifier\\" + System.Windows.Forms.Application.ProductVersion) == null)
+                RegistryKey rkVersionKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\EventNotifier\\" + System.Windows.Forms.Application.ProductVersion);
+                if (rkVersionKey == null)
                 {
                     // CreateSubKey opens the key if it already exists, so an existing
                     // EventNotifier parent is reused.
-                    Registry.LocalMachine.OpenSubKey("SOFTWARE", true).CreateSubKey("EventNotifier").CreateSubKey(System.Windows.Forms.Application.ProductVersion);
+                    using (RegistryKey rkSoftware = Registry.LocalMachine.OpenSubKey("SOFTWARE", true))
+                    using (RegistryKey rkEventNotifier = rkSoftware.CreateSubKey("EventNotifier"))
+                    {
+                        rkEventNotifier.CreateSubKey(System.Windows.Forms.Application.ProductVersion).Close();
+                    }
                     WriteRegistryData();
                 }
                 else
                 {
+                    rkVersionKey.Close();
                     WriteRegistryData();
                 }
             }
@@ -51,8 +57,11 @@ namespace EventNotifier.GlobalClasses
         {
             // DateTime.Now.ToString() uses the current culture, so the stored text format varies
             // by machine.
-            Registry.LocalMachine.OpenSubKey("SOFTWARE\\EventNotifier\\" + System.Windows.Forms.Application.ProductVersion, true).SetValue("Last Startup", DateTime.Now.ToString(), RegistryValueKind.String);
-            Registry.LocalMachine.OpenSubKey("SOFTWARE\\EventNotifier\\" + System.Windows.Forms.Application.ProductVersion, true).SetValue("Executable Path", System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName, RegistryValueKind.String);
+            using (RegistryKey rkVersionKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\EventNotifier\\" + System.Windows.Forms.Application.ProductVersion, true))
+            {
+                rkVersionKey.SetValue("Last Startup", DateTime.Now.ToString(), RegistryValueKind.String);
+                rkVersionKey.SetValue("Executable Path", System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName, RegistryValueKind.String);
+            }
             GlobalObjectsData.rk_ENRegistryKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\EventNotifier\\" + System.Windows.Forms.Application.ProductVersion, true);
         }
     }
