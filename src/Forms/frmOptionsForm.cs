@@ -180,7 +180,7 @@ namespace EventNotifier.Forms {
 			} catch (Exception exc) {
 				MessageBox.Show("Error while trying to load Standard Sound File! Error:\n" + exc.Message, Application.ProductName + " " + Application.ProductVersion, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
-		} //buttonSetStandardSoundFile
+		} //buttonSetStandardSoundFile_Click
 
 		#endregion
 		#region Executable Functions
