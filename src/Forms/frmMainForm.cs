@@ -15,7 +15,7 @@ namespace EventNotifier.Forms {
 		/// </summary>
 		internal SoundPlayer spSound = new SoundPlayer();
 
-		private const int WM_SYSCOMMAND = 0x0112;
+		internal const int WM_SYSCOMMAND = 0x0112;
 
 		public frmMainForm () {
 			InitializeComponent();

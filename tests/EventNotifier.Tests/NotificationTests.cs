@@ -108,7 +108,7 @@ namespace EventNotifier.Tests
             using (frmMainForm frmMain = ProgramHelper.StartProgram())
             {
                 MethodInfo wndProc = typeof(Form).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-                Action<uint> sysCommand = id => wndProc.Invoke(frmMain, new object[] { Message.Create(frmMain.Handle, 0x0112, new IntPtr(id), IntPtr.Zero) });
+                Action<uint> sysCommand = id => wndProc.Invoke(frmMain, new object[] { Message.Create(frmMain.Handle, frmMainForm.WM_SYSCOMMAND, new IntPtr(id), IntPtr.Zero) });
                 string sAbout = null;
 
                 Assert.Single(ProgramHelper.WhileModal(() => sysCommand(AppWin32Constants.idSystemMenuAbout), d => sAbout = ProgramHelper.MessageText(d)));
