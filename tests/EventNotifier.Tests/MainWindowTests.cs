@@ -62,8 +62,7 @@ namespace EventNotifier.Tests
             Assert.Equal("True", ProgramHelper.ReadSetting("ENUseBaloonTips", "value"));
 
             // The emptied plain-text description must load again: no error box may come up.
-            frmMainForm frmRestarted = ProgramHelper.StartProgram();
-            using (frmRestarted)
+            using (frmMainForm frmRestarted = ProgramHelper.StartProgram())
             {
                 Assert.Equal("Call Anna", frmRestarted.textBoxNotificationMessage.Text);
                 Assert.Equal("", frmRestarted.textBoxNotificationDescription.Text);
@@ -118,8 +117,7 @@ namespace EventNotifier.Tests
             ProgramHelper.SetSetting("ENNotificationSoundFile", null, Path.Combine(ProgramHelper.WorkFolder, sFile));
             string sStandard = Environment.GetEnvironmentVariable("WINDIR") + "\\Media\\chimes.wav";
             List<string> messages;
-            frmMainForm frmMain = ProgramHelper.StartProgram(out messages);
-            using (frmMain)
+            using (frmMainForm frmMain = ProgramHelper.StartProgram(out messages))
             {
                 Assert.Contains(sComplaint, Assert.Single(messages));
                 Assert.Equal(sStandard, ENGlobalData.ENConfigNodes.xmln_NotificationSoundFile.InnerText);
