@@ -57,12 +57,10 @@ namespace EventNotifier.GlobalClasses
         {
             // DateTime.Now.ToString() uses the current culture, so the stored text format varies
             // by machine.
-            using (RegistryKey rkVersionKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\EventNotifier\\" + System.Windows.Forms.Application.ProductVersion, true))
-            {
-                rkVersionKey.SetValue("Last Startup", DateTime.Now.ToString(), RegistryValueKind.String);
-                rkVersionKey.SetValue("Executable Path", System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName, RegistryValueKind.String);
-            }
-            GlobalObjectsData.rk_ENRegistryKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\EventNotifier\\" + System.Windows.Forms.Application.ProductVersion, true);
+            RegistryKey rkVersionKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\EventNotifier\\" + System.Windows.Forms.Application.ProductVersion, true);
+            rkVersionKey.SetValue("Last Startup", DateTime.Now.ToString(), RegistryValueKind.String);
+            rkVersionKey.SetValue("Executable Path", System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName, RegistryValueKind.String);
+            GlobalObjectsData.rk_ENRegistryKey = rkVersionKey;
         }
     }
 }
