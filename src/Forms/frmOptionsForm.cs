@@ -341,26 +341,30 @@ namespace EventNotifier.Forms {
 				}
 
 				if (radioButtonStartOnlyForCurrentUser.Checked) {
-					if (Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Run", this.ProductName + " " + this.ProductVersion, null) != null) {
-						using (RegistryKey rkMachineRun = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true)) {
-							rkMachineRun.DeleteValue(this.ProductName + " " + this.ProductVersion, false);
-						}
-					}
+					RemoveMachineRunValue();
 					using (RegistryKey rkUserRun = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true)) {
 						rkUserRun.SetValue(this.ProductName + " " + this.ProductVersion, Process.GetCurrentProcess().MainModule.FileName, RegistryValueKind.String);
 					}
 				}
 			} else {
-				if (Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Run", this.ProductName + " " + this.ProductVersion, null) != null) {
-					using (RegistryKey rkMachineRun = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true)) {
-						rkMachineRun.DeleteValue(this.ProductName + " " + this.ProductVersion, false);
-					}
-				}
+				RemoveMachineRunValue();
 				using (RegistryKey rkUserRun = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true)) {
 					rkUserRun.DeleteValue(this.ProductName + " " + this.ProductVersion, false);
 				}
 			}
 		} //SetWindowsStartupRegistryValues
+
+		/// <summary>
+		/// Removes the entry from the machine hive's Run key, which is opened for writing only when
+		/// the entry is there.
+		/// </summary>
+		private void RemoveMachineRunValue () {
+			if (Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Run", this.ProductName + " " + this.ProductVersion, null) != null) {
+				using (RegistryKey rkMachineRun = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true)) {
+					rkMachineRun.DeleteValue(this.ProductName + " " + this.ProductVersion, false);
+				}
+			}
+		} //RemoveMachineRunValue
 
 		/// <summary>
 		/// This handler and the current-user handler both fire when the selection moves between the
