@@ -45,6 +45,15 @@ namespace EventNotifier.ConfigFile
         }
 
         /// <summary>
+        /// Text-valued settings keep the first child, usually the text node. An element saved with
+        /// empty text has no child, so an empty text node is added to it and kept.
+        /// </summary>
+        private static XmlNode SettingTextNode(XmlNode xmlnSetting)
+        {
+            return xmlnSetting.FirstChild ?? xmlnSetting.AppendChild(EventNotifier.GlobalClasses.ENGlobalData.ENConfigFile.CreateTextNode(""));
+        }
+
+        /// <summary>
         /// Load Global configuration from config xml file
         /// </summary>
         public static bool LoadConfiguration(String sConfigFile, EventNotifier.Forms.frmMainForm frmMForm)
@@ -70,14 +79,11 @@ namespace EventNotifier.ConfigFile
                     switch (xmlnL_ENAppSettings.Item(i).Attributes["name"].Value.Trim())
                     {
                         case "ENEventMessage":
-                            // Text-valued settings keep the first child, usually the text node. An
-                            // element saved with empty text has no child, so an empty text node is
-                            // added to it and kept.
-                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventMessage = xmlnL_ENAppSettings.Item(i).FirstChild ?? xmlnL_ENAppSettings.Item(i).AppendChild(EventNotifier.GlobalClasses.ENGlobalData.ENConfigFile.CreateTextNode(""));
+                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventMessage = SettingTextNode(xmlnL_ENAppSettings.Item(i));
                             frmMForm.textBoxNotificationMessage.Text                                 = EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventMessage.InnerText.Trim();
                             break;
                         case "ENEventDescription":
-                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventDescription = xmlnL_ENAppSettings.Item(i).FirstChild ?? xmlnL_ENAppSettings.Item(i).AppendChild(EventNotifier.GlobalClasses.ENGlobalData.ENConfigFile.CreateTextNode(""));
+                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventDescription = SettingTextNode(xmlnL_ENAppSettings.Item(i));
                             frmMForm.textBoxNotificationDescription.Text                                 = EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventDescription.InnerText.Trim();
                             break;
                         case "ENEventDate":
@@ -93,10 +99,10 @@ namespace EventNotifier.ConfigFile
                             frmMForm.dateTimePickerNotificationTime.Value                    = DateTime.ParseExact(EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_EventTime.InnerText.Trim(), "HH:mm:ss", null);
                             break;
                         case "ENExecutablePath":
-                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_ExecutablePath = xmlnL_ENAppSettings.Item(i).FirstChild ?? xmlnL_ENAppSettings.Item(i).AppendChild(EventNotifier.GlobalClasses.ENGlobalData.ENConfigFile.CreateTextNode(""));
+                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_ExecutablePath = SettingTextNode(xmlnL_ENAppSettings.Item(i));
                             break;
                         case "ENExecutableParams":
-                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_ExecutableParams = xmlnL_ENAppSettings.Item(i).FirstChild ?? xmlnL_ENAppSettings.Item(i).AppendChild(EventNotifier.GlobalClasses.ENGlobalData.ENConfigFile.CreateTextNode(""));
+                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_ExecutableParams = SettingTextNode(xmlnL_ENAppSettings.Item(i));
                             break;
                         case "ENUseBaloonTips":
                             // Flag settings keep the "value" attribute itself, so saving updates
@@ -130,7 +136,7 @@ namespace EventNotifier.ConfigFile
                             EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_UpdateVersionFileLocation = xmlnL_ENAppSettings.Item(i).FirstChild;
                             break;
                         case "ENNotificationSoundFile":
-                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_NotificationSoundFile = xmlnL_ENAppSettings.Item(i).FirstChild ?? xmlnL_ENAppSettings.Item(i).AppendChild(EventNotifier.GlobalClasses.ENGlobalData.ENConfigFile.CreateTextNode(""));
+                            EventNotifier.GlobalClasses.ENGlobalData.ENConfigNodes.xmln_NotificationSoundFile = SettingTextNode(xmlnL_ENAppSettings.Item(i));
                             // An empty or whitespace-only path is left untouched and no default is
                             // applied. Only a non-empty path is checked.
                             if (!xmlnL_ENAppSettings.Item(i).FirstChild.InnerText.Trim().Equals(""))
